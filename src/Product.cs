@@ -1,0 +1,46 @@
+namespace taldario.LicenseValidator.Interface.Data
+{
+    public class Product
+    {
+        public Product(string name)
+        {
+            Name = name;
+        }
+
+        public string Name { get; }
+
+        public override bool Equals(object obj)
+        {
+            Product d = obj as Product;
+
+            if (d == null)
+                return false;
+
+            // Ordinal, case-sensitive key match; a null Name throws here and in GetHashCode.
+            return Name.Equals(d.Name);
+        }
+
+        public override int GetHashCode()
+        {
+            return Name.GetHashCode();
+        }
+
+        public override string ToString()
+        {
+            return "Product(" + Name + ")";
+        }
+    }
+
+    public static class Products
+    {
+        /// <summary>
+        /// Each access builds a new instance, so compare editions with Equals, which matches keys,
+        /// not ==, which checks reference identity.
+        /// </summary>
+        public static Product PdfCreatorPlus => new Product("pdfcreator_plus");
+        public static Product PdfCreatorServer => new Product("pdfcreator_server");
+        public static Product PdfCreatorTerminalServer => new Product("pdfcreator_terminal_server");
+        public static Product PdfCreatorBusiness => new Product("pdfcreator_business");
+        public static Product PdfCreatorProfessional => new Product("pdfcreator_professional");
+    }
+}
