@@ -16,13 +16,13 @@ namespace taldario.LicenseValidator.Interface.Data
             if (d == null)
                 return false;
 
-            // Ordinal, case-sensitive key match; a null Name throws here and in GetHashCode.
-            return Name.Equals(d.Name);
+            // Ordinal, case-sensitive key match; two null Names match.
+            return string.Equals(Name, d.Name);
         }
 
         public override int GetHashCode()
         {
-            return Name.GetHashCode();
+            return Name?.GetHashCode() ?? 0;
         }
 
         public override string ToString()

@@ -26,6 +26,15 @@ public class ProductTests
     }
 
     [Fact]
+    public void ProductsWithoutKeyMatchEachOtherOnly()
+    {
+        var product = new Product(null);
+        Assert.Contains(new Product(null), new HashSet<Product> { product });
+        Assert.False(product.Equals(Products.PdfCreatorPlus));
+        Assert.False(Products.PdfCreatorPlus.Equals(product));
+    }
+
+    [Fact]
     public void TextNamesTheKey()
     {
         Assert.Equal("Product(pdfcreator_plus)", Products.PdfCreatorPlus.ToString());
