@@ -11,13 +11,13 @@ namespace taldario.LicenseValidator.Interface.Data
 
         public override bool Equals(object obj)
         {
-            Product d = obj as Product;
+            Product other = obj as Product;
 
-            if (d == null)
+            if (other == null)
                 return false;
 
             // Ordinal, case-sensitive key match; two null Names match.
-            return string.Equals(Name, d.Name);
+            return string.Equals(Name, other.Name);
         }
 
         public override int GetHashCode()
